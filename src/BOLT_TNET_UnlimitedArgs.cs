@@ -1,0 +1,16 @@
+using UnityEngine;
+using TNet;
+
+public class BOLT_TNET_UnlimitedArgs : MonoBehaviour
+{
+    public TNObject TNObject;
+
+    public void SendNetworkMessage_Args(string NetworkFunctionNameToSend,object[] Arguments ,Target Target)
+    {
+        Target Targ = Target;
+        object[] Args = Arguments;
+
+        // Arguments go as one object array to a fixed remote function name.
+        TNObject.Send("SendUnlimitedParamatersNetworkMessage", Targ, Args);
+    }
+}

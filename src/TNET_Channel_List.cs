@@ -1,0 +1,5 @@
+using TNet;
+using UnityEngine;
+
+public class TNET_Channel_List : TNBehaviour {
+}
