@@ -1,0 +1,33 @@
+using System;
+using System.Collections;
+using System.Linq;
+using UnityEngine;
+
+// The start: plays Unity's part for the project's scripts, one part after another, and prints every Bolt
+// custom event that reaches a graph.
+public static class Program
+{
+    public static void Main()
+    {
+        Bolt.FlowMachine.EventReached += (machine, name, args) =>
+            Console.WriteLine("  graph on " + machine.name + " <- " + name + "(" + string.Join(", ", args.Select(Show)) + ")");
+        Part("Localization buttons", Localization.Run);
+        Part("Keep across scene loads", KeepAcrossLoads.Run);
+    }
+
+    static void Part(string title, Action run)
+    {
+        Console.WriteLine("== " + title);
+        run();
+        EngineLoop.Reset();
+    }
+
+    public static string Show(object value)
+    {
+        if (value == null) return "null";
+        if (value is string s) return "\"" + s + "\"";
+        if (value is IEnumerable list) return "[" + string.Join(", ", list.Cast<object>().Select(Show)) + "]";
+        if (value is UnityEngine.Object o) return o.name;
+        return value.ToString();
+    }
+}
