@@ -22,7 +22,7 @@ namespace Ludiq.Generated.Aot
     /// to be called for a result.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps the bool conversion reachable for the blend list camera type. Removing this method

@@ -6,7 +6,7 @@ namespace Ludiq.Generated.Aot
     /// from being removed by managed code stripping.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps the equality operator available to visual scripts on platforms without

@@ -8,7 +8,7 @@ namespace Ludiq.Generated.Aot
 	/// This class is merely a stub for AOT code generation. It is never executed.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{		
 		/// <summary>
 		/// Each method carries [Preserve] itself because nothing calls these stubs, and managed

@@ -17,7 +17,7 @@ namespace Ludiq.Generated.Aot
 	/// on the class keeps Unity's managed code stripping from removing the type itself.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Nothing in this file calls these methods. Without [Preserve], the linker would treat

@@ -15,7 +15,7 @@ namespace Ludiq.Generated.Aot
 	// ReSharper disable ArrangeObjectCreationWhenTypeNotEvident
 
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Every stub in this class has one of three shapes: equality, inequality, or the implicit

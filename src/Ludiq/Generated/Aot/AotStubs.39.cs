@@ -35,7 +35,7 @@ namespace Ludiq.Generated.Aot
     // that must exist in IL2CPP for the exposer feature to work.
 
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         // Unity object stubs
 

@@ -13,7 +13,7 @@ namespace Ludiq.Generated.Aot
 	/// nothing else in the shown code calls them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// This stub covers the implicit bool conversion. The conversion is declared on

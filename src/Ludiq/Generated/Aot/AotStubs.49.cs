@@ -10,7 +10,7 @@ namespace Ludiq.Generated.Aot
 	/// force these generic instantiations into an ahead-of-time build.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		#region UnityEngine.UI.GridLayoutGroup
 

@@ -4,7 +4,7 @@ namespace Ludiq.Generated.Aot
     /// Prevents method stripping on AOT platforms in some cases.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The Preserve attribute keeps this method through managed code stripping, and with it the

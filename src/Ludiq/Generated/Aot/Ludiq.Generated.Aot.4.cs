@@ -25,7 +25,7 @@ namespace Ludiq.Generated.Aot
 	/// the class or its members.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// This names UnityEngine.Object's equality operator for

@@ -8,7 +8,7 @@ namespace Ludiq.Generated.Aot
     /// drop the stubs and the operator references they hold.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub keeps the equality operator, the bool conversion and the inequality operator,
