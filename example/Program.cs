@@ -14,6 +14,9 @@ public static class Program
         Part("Localization buttons", Localization.Run);
         Part("Keep across scene loads", KeepAcrossLoads.Run);
         Part("Player.IO login", PlayerIOLogin.Run);
+        Part("Prefab with Path", PrefabPaths.Run);
+        Part("Remove missing scripts", MissingScripts.Run);
+        Part("OUYA user name", Ouya.Run);
     }
 
     static void Part(string title, Action run)

@@ -6,5 +6,12 @@ public class OUYA_Wrapper_Functions : MonoBehaviour
 
     public void RequestOUYAUserName()
     {
+        OuyaSDK.RequestGamerInfo(delegate (OuyaSDK.GamerInfo info)
+        {
+            if (TargetFlowMachine == null) Bolt.CustomEvent.Trigger(gameObject, "OUYA/onUserName", info.username); else Bolt.CustomEvent.Trigger(TargetFlowMachine.gameObject, "OUYA/onUserName", info.username);
+        }, delegate (string message)
+        {
+            if (TargetFlowMachine == null) Bolt.CustomEvent.Trigger(gameObject, "OUYA/onUserNameFailed", message); else Bolt.CustomEvent.Trigger(TargetFlowMachine.gameObject, "OUYA/onUserNameFailed", message);
+        });
     }
 }

@@ -1,3 +1,4 @@
+using UnityEditor;
 using UnityEngine;
 
 
@@ -15,10 +16,17 @@ public class PrefabPath : ScriptableObject
     public string PathInResources;
     public void UpdatePath()
     {
+        AssetPath = AssetDatabase.GetAssetPath(PrefabObject);
+        PathInResources = UpdatePathFunction(PrefabObject);
     }
 
     public string UpdatePathFunction(GameObject PrefabObject)
     {
-        return "";
+        // The path Resources.Load takes: below ResourcesPath, without the file's extension.
+        string sPath = AssetDatabase.GetAssetPath(PrefabObject);
+        string sFolder = ResourcesPath.Trim('/') + "/";
+        if (!sPath.StartsWith(sFolder))
+            return "";
+        return System.IO.Path.ChangeExtension(sPath.Substring(sFolder.Length), null);
     }
 }
