@@ -1,0 +1,9 @@
+namespace Fendanor.BoltExtensions
+{
+    public enum ConversionType
+    {
+        Any,
+        ToArrayOfObject,
+        ToListOfObject
+    }
+}
