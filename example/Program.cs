@@ -13,6 +13,8 @@ public static class Program
             Console.WriteLine("  graph on " + machine.name + " <- " + name + "(" + string.Join(", ", args.Select(Show)) + ")");
         Part("Localization buttons", Localization.Run);
         Part("Keep across scene loads", KeepAcrossLoads.Run);
+        Part("NGUI events to Bolt", NguiEvents.Run);
+        Part("Fendanor Bolt units", FendanorUnits.Run);
     }
 
     static void Part(string title, Action run)
