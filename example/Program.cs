@@ -18,6 +18,8 @@ public static class Program
         Part("Prefab with Path", PrefabPaths.Run);
         Part("Remove missing scripts", MissingScripts.Run);
         Part("OUYA user name", Ouya.Run);
+        Part("NGUI events to Bolt", NguiEvents.Run);
+        Part("Fendanor Bolt units", FendanorUnits.Run);
     }
 
     static void Part(string title, Action run)
