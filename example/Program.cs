@@ -13,6 +13,13 @@ public static class Program
             Console.WriteLine("  graph on " + machine.name + " <- " + name + "(" + string.Join(", ", args.Select(Show)) + ")");
         Part("Localization buttons", Localization.Run);
         Part("Keep across scene loads", KeepAcrossLoads.Run);
+        Part("Slate cutscene", Cutscene.Run);
+        Part("Player.IO login", PlayerIOLogin.Run);
+        Part("Prefab with Path", PrefabPaths.Run);
+        Part("Remove missing scripts", MissingScripts.Run);
+        Part("OUYA user name", Ouya.Run);
+        Part("NGUI events to Bolt", NguiEvents.Run);
+        Part("Fendanor Bolt units", FendanorUnits.Run);
     }
 
     static void Part(string title, Action run)
