@@ -53,7 +53,8 @@ namespace UnityEngine
             var go = new GameObject(Path.GetFileNameWithoutExtension(file), false);
             foreach (var line in File.ReadAllLines(file).Select(l => l.Trim()).Where(l => l.Length > 0))
             {
-                var type = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(line)).FirstOrDefault(t => t != null);
+                // Scripts live in Assembly-CSharp, as in Unity; it may not be loaded yet.
+                var type = Type.GetType(line + ", Assembly-CSharp") ?? AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(line)).FirstOrDefault(t => t != null);
                 if (type != null && typeof(Component).IsAssignableFrom(type)) go.AddComponent(type);
                 else go.AttachMissing();
             }
