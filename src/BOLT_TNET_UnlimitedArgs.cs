@@ -10,7 +10,7 @@ public class BOLT_TNET_UnlimitedArgs : MonoBehaviour
         Target Targ = Target;
         object[] Args = Arguments;
 
-        // Arguments go as one object array to a fixed remote function name.
-        TNObject.Send("SendUnlimitedParamatersNetworkMessage", Targ, Args);
+        // The event's name and the arguments, as one object array, go to a fixed remote function name.
+        TNObject.Send("SendUnlimitedParamatersNetworkMessage", Targ, NetworkFunctionNameToSend, Args);
     }
 }
