@@ -20,6 +20,7 @@ public static class Program
         Part("OUYA user name", Ouya.Run);
         Part("NGUI events to Bolt", NguiEvents.Run);
         Part("Fendanor Bolt units", FendanorUnits.Run);
+        Part("TNet networking", Networking.Run);
     }
 
     static void Part(string title, Action run)
