@@ -13,6 +13,7 @@ public static class Program
             Console.WriteLine("  graph on " + machine.name + " <- " + name + "(" + string.Join(", ", args.Select(Show)) + ")");
         Part("Localization buttons", Localization.Run);
         Part("Keep across scene loads", KeepAcrossLoads.Run);
+        Part("CML data library", CmlLibrary.Run);
     }
 
     static void Part(string title, Action run)

@@ -1441,7 +1441,7 @@ namespace SELLARIO {
 						break;
 					}
 					// A closing tag for an inner parent returns to the parent outside it.
-					lv = indexes.Pop ();
+					indexes.Pop (); lv = indexes.Peek ();
 				}
 				
 				else if (Elements[index].data_type == currentC) {
