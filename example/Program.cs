@@ -14,6 +14,7 @@ public static class Program
         Part("Localization buttons", Localization.Run);
         Part("Keep across scene loads", KeepAcrossLoads.Run);
         Part("CML data library", CmlLibrary.Run);
+        Part("WordPress login kit forwarders", LoginKit.Run);
     }
 
     static void Part(string title, Action run)

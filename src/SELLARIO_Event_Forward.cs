@@ -72,7 +72,7 @@ public class SELLARIO_Event_Forward : MonoBehaviour {
   /// </summary>
   public void GetSharedCategory(string sCategory, int nGameID)
   {
-    WUData.FetchSharedCategory(sCategory, gotresponsedata, nGameID, null);
+    WUData.FetchSharedCategory(sCategory, gotresponsedata, nGameID, gotErrorResponsedata);
   }
 
   /// <summary>
@@ -81,7 +81,7 @@ public class SELLARIO_Event_Forward : MonoBehaviour {
   /// </summary>
   public void GetCategory(string sCategory, int nGameID)
   {
-    WUData.FetchCategory(sCategory, gotresponsedata, nGameID, null);
+    WUData.FetchCategory(sCategory, gotresponsedata, nGameID, gotErrorResponsedata);
   }
 
   /// <summary>
