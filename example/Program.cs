@@ -21,6 +21,8 @@ public static class Program
         Part("NGUI events to Bolt", NguiEvents.Run);
         Part("Fendanor Bolt units", FendanorUnits.Run);
         Part("TNet networking", Networking.Run);
+        Part("CML data library", CmlLibrary.Run);
+        Part("WordPress login kit forwarders", LoginKit.Run);
     }
 
     static void Part(string title, Action run)
