@@ -14,8 +14,6 @@ namespace UnityEngine
         public static void Frame(float deltaTime = 1f / 60f)
         {
             Time.deltaTime = deltaTime;
-            Time.time += deltaTime;
-            Time.frameCount++;
             var scripts = GameObject.live.ToArray().SelectMany(g => g.components.ToArray()).OfType<MonoBehaviour>().ToArray();
             foreach (var s in scripts)
             {
@@ -56,8 +54,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime { get; internal set; }
-        public static float time { get; internal set; }
-        public static int frameCount { get; internal set; }
     }
 
     public static class Application
@@ -69,7 +65,6 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) { System.Console.WriteLine(message); }
-        public static void LogWarning(object message) { System.Console.WriteLine("Warning: " + message); }
         public static void LogError(object message) { System.Console.WriteLine("Error: " + message); }
         public static void LogException(System.Exception exception) { System.Console.WriteLine("Exception: " + exception); }
     }

@@ -1,9 +1,6 @@
 // Stand-in for Unity's engine (UnityEngine): the base of every engine object. Unity itself is not rebuilt;
 // this keeps the parts the project's scripts call, done plainly in this process.
 using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -53,14 +50,6 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
 
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
-        {
-            var copy = Instantiate(original);
-            var t = copy is GameObject g ? g.transform : (copy as Component)?.transform;
-            if (t != null) t.SetParent(parent, false);
-            return copy;
-        }
-
         public static void Destroy(Object obj)
         {
             if (IsNull(obj)) return;
@@ -69,17 +58,10 @@ namespace UnityEngine
             obj.destroyed = true;
         }
 
-        public static void DestroyImmediate(Object obj) { Destroy(obj); }
-
         public static void DontDestroyOnLoad(Object target)
         {
             var go = target is Component c ? c.gameObject : target as GameObject;
             if (go != null) go.transform.root.gameObject.keptAcrossLoads = true;
-        }
-
-        public static T FindObjectOfType<T>() where T : Object
-        {
-            return GameObject.live.SelectMany(g => g.components).OfType<T>().FirstOrDefault(o => o);
         }
     }
 
