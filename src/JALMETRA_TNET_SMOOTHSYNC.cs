@@ -47,6 +47,14 @@ public class JALMETRA_TNET_SMOOTHSYNC : TNBehaviour
     // What properties you want to send over the network
     public SyncType syncType;
 
+    void Awake()
+    {
+        // Every client starts from its own transform, so smoothing has a valid target at once.
+        curPos = transform.position;
+        curRot = transform.rotation;
+        curScale = transform.localScale;
+    }
+
     void Start()
     {
         // Only the owner sends, and this first send always goes through reliable Send whatever
@@ -216,6 +224,10 @@ public class JALMETRA_TNET_SMOOTHSYNC : TNBehaviour
                             }
                         }
                     }
+                // Remember the values others now hold, so only later changes are sent.
+                curPos = transform.position;
+                curRot = transform.rotation;
+                curScale = transform.localScale;
                 // Reset even when nothing was sent, so the change check runs once per interval,
                 // not every frame.
                 sendRate = sendRateReset;

@@ -185,6 +185,10 @@ public class NetworkingTests
             EngineLoop.Run(60);
             Assert.True(copy.transform.position == mine.transform.position && copy.transform.rotation == turned);
             Assert.True(copy.transform.localScale == new Vector3(2, 2, 2));
+
+            var waiting = Networking.Ship("Waiting copy", 51, 99, Sync.SyncType.All, Sync.PacketType.TCP);
+            EngineLoop.Run(10);
+            Assert.True(waiting.transform.rotation == Quaternion.identity && waiting.transform.localScale == Vector3.one);
         }
     }
 
@@ -202,7 +206,10 @@ public class NetworkingTests
             Assert.Equal(new[] { "UDP Send 2", "TCP Send 2" }, wire.sent);
             foreach (var s in ships) s.transform.position = new Vector3(1, 0, 0);
             EngineLoop.Run(4, 0.05f);
-            Assert.Equal(new[] { "UDP SendQuickly 2", "TCP Send 2", "UDP SendQuickly 2", "TCP Send 2" }, wire.sent.Skip(2));
+            Assert.Equal(new[] { "UDP SendQuickly 2", "TCP Send 2" }, wire.sent.Skip(2));
+            foreach (var s in ships) s.transform.position = Vector3.zero;
+            EngineLoop.Run(4, 0.05f);
+            Assert.Equal(new[] { "UDP SendQuickly 2", "TCP Send 2" }, wire.sent.Skip(4));
         }
     }
 
