@@ -49,6 +49,24 @@ public class SELLARIO_Event_Forward : MonoBehaviour {
     WULogin.OnPasswordChangeFail += onPasswordChangeFail;
   }
 
+  void OnDestroy () {
+    WULogin.OnLoggedIn   -= OnLoggedIn;
+    WULogin.OnLoggedOut  -= OnLoggedOut;
+    WULogin.OnLoginFailed -= OnLoginFail;
+    WULogin.OnRegistered -= onRegistered;
+    WULogin.OnReset      -= onReset;
+    WULogin.OnAccountInfoReceived -= onAccountInfoReceived;
+    WULogin.OnInfoUpdated -= onInfoUpdated;
+    WULogin.OnPasswordChanged -= onPasswordChanged;
+    WULogin.OnLoginFailed -= onLoginFailed;
+    WULogin.OnLogoutFailed -= onLogoutFailed;
+    WULogin.OnRegistrationFailed -= onRegistrationFailed;
+    WULogin.OnResetFailed -= onResetFailed;
+    WULogin.OnAccountInfoFetchFailed -= onAccountInfoFetchFailed;
+    WULogin.OnInfoUpdateFail -= onInfoUpdateFail;
+    WULogin.OnPasswordChangeFail -= onPasswordChangeFail;
+  }
+
   void fetchdata(CML response)
   {
     // Logs the whole response to the console before forwarding it.
