@@ -233,5 +233,20 @@ namespace TNet
 
             TNManager.client.packetHandlers[(byte)AppRPCs.GetChannelsList] = OnChannelList;
         }
+
+        void OnDestroy()
+        {
+            TNManager.onError         = (TNEvents.OnError)System.Delegate.Remove(TNManager.onError, new TNEvents.OnError(this.OnError));
+            TNManager.onConnect       = (TNEvents.OnConnect)System.Delegate.Remove(TNManager.onConnect, new TNEvents.OnConnect(this.OnConnect));
+            TNManager.onDisconnect    = (TNEvents.OnDisconnect)System.Delegate.Remove(TNManager.onDisconnect, new TNEvents.OnDisconnect(this.OnDisconnect));
+            TNManager.onJoinChannel   = (TNEvents.OnJoinChannel)System.Delegate.Remove(TNManager.onJoinChannel, new TNEvents.OnJoinChannel(this.OnJoinChannel));
+            TNManager.onLeaveChannel  = (TNEvents.OnLeaveChannel)System.Delegate.Remove(TNManager.onLeaveChannel, new TNEvents.OnLeaveChannel(this.OnLeaveChannel));
+            TNManager.onPlayerJoin    = (TNEvents.OnPlayerJoin)System.Delegate.Remove(TNManager.onPlayerJoin, new TNEvents.OnPlayerJoin(this.OnPlayerJoin));
+            TNManager.onPlayerLeave   = (TNEvents.OnPlayerLeave)System.Delegate.Remove(TNManager.onPlayerLeave, new TNEvents.OnPlayerLeave(this.OnPlayerLeave));
+            TNManager.onRenamePlayer  = (TNEvents.OnRenamePlayer)System.Delegate.Remove(TNManager.onRenamePlayer, new TNEvents.OnRenamePlayer(this.OnRenamePlayer));
+            TNManager.onSetServerData = (TNEvents.OnSetServerData)System.Delegate.Remove(TNManager.onSetServerData, new TNEvents.OnSetServerData(this.OnSetServerData));
+            TNManager.onSetChannelData = (TNEvents.OnSetChannelData)System.Delegate.Remove(TNManager.onSetChannelData, new TNEvents.OnSetChannelData(this.OnSetChannelData));
+            TNManager.onSetPlayerData = (TNEvents.OnSetPlayerData)System.Delegate.Remove(TNManager.onSetPlayerData, new TNEvents.OnSetPlayerData(this.OnSetPlayerData));
+        }
     }
 }
