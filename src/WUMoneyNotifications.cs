@@ -11,6 +11,10 @@ public class WUMoneyNotifications : MonoBehaviour {
         WUMoney.OnEarnedPoints += ShowNotification;
 	}
 
+    void OnDestroy() {
+        WUMoney.OnEarnedPoints -= ShowNotification;
+    }
+
     private void ShowNotification(SELLARIOEvent data) {
         // Needs at least one details entry carrying an int under "value".
         int value = data.details[0].Int("value");
