@@ -11,6 +11,10 @@ public class WUTLoginScanner : MonoBehaviour {
         WULogin.OnLoggedIn += StartTimerDemo;
     }
 
+    void OnDestroy() {
+        WULogin.OnLoggedIn -= StartTimerDemo;
+    }
+
     private void StartTimerDemo(object data) {
         GameObject go = Instantiate(DemoTimerPrefab);
         // Passing false keeps the prefab's own layout values rather than its world position.
