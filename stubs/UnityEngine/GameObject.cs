@@ -1,5 +1,5 @@
 // Stand-in for Unity's engine (UnityEngine): GameObject, Component, Behaviour and MonoBehaviour, with the
-// engine's messages (Awake, OnEnable, SendMessage) delivered by reflection as Unity does.
+// engine's messages (Awake, OnEnable, OnDestroy, SendMessage) delivered by reflection as Unity does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -174,7 +174,11 @@ namespace UnityEngine
         {
             foreach (var child in transform.children.ToArray()) Destroy(child.gameObject);
             transform.SetParent(null);
-            foreach (var c in components) c.destroyed = true;
+            foreach (var c in components.ToArray())
+            {
+                if (c.IsAlive && inScene) Messages.Invoke(c, "OnDestroy");
+                c.destroyed = true;
+            }
             live.Remove(this);
         }
     }

@@ -54,7 +54,11 @@ namespace UnityEngine
         {
             if (IsNull(obj)) return;
             if (obj is GameObject go) go.DestroyAll();
-            else if (obj is Component c) c.gameObject.RemoveComponent(c);
+            else if (obj is Component c)
+            {
+                if (c.gameObject.inScene) Messages.Invoke(c, "OnDestroy");
+                c.gameObject.RemoveComponent(c);
+            }
             obj.destroyed = true;
         }
 
