@@ -26,6 +26,10 @@ public class LoginKitTests
             WULogin.OnLoggedOut(reply);
             Assert.Same(kit.forward.gameObject, graph.events.Single().target);
             Assert.Same(reply, graph.Args("SELLARIO/onLoggedOut")[0]);
+
+            UnityEngine.Object.Destroy(kit.forward);
+            WULogin.OnLoggedOut?.Invoke(reply);
+            Assert.Single(graph.events);
         }
     }
 
@@ -77,6 +81,11 @@ public class LoginKitTests
             WUMoney.OnEarnedPoints(new SELLARIOEvent { details = new[] { earned } });
             var note = kit.canvas.GetComponentInChildren<SELLARIONotification>();
             Assert.Equal(("Points Earned", "You received 25 Tapjoy points"), (note.title, note.message));
+
+            int shown = kit.canvas.transform.childCount;
+            UnityEngine.Object.Destroy(kit.canvas.GetComponent<WUMoneyNotifications>());
+            WUMoney.OnEarnedPoints?.Invoke(new SELLARIOEvent { details = new[] { earned } });
+            Assert.Equal(shown, kit.canvas.transform.childCount);
         }
     }
 
@@ -90,6 +99,9 @@ public class LoginKitTests
             Assert.False(kit.scanner);
             Assert.Equal(1, kit.canvas.transform.childCount);
             Assert.NotNull(kit.canvas.transform.GetChild(0).GetComponent<WUTimer>());
+
+            WULogin.OnLoggedIn(LoginKit.Reply("user:ann"));
+            Assert.Equal(1, kit.canvas.transform.childCount);
         }
     }
 }

@@ -30,7 +30,7 @@ public class NetworkingTests
     {
         using (var graph = Net())
         {
-            Networking.Bridge("Lobby", 7);
+            var lobby = Networking.Bridge("Lobby", 7);
             EngineLoop.Frame();
             var bob = Networking.Serve();
             var node = new DataNode("team", "red");
@@ -49,6 +49,11 @@ public class NetworkingTests
             Assert.Equal(new[] { "OnJoinChannel", "OnPlayerJoin", "OnPlayerLeave", "OnRenamePlayer", "OnSetServerData", "OnSetChannelData",
                 "OnSetPlayerData", "OnError", "OnLeaveChannel", "OnConnect", "OnDisconnect" }, graph.Names);
             Assert.Equal(new object[] { bob, "c", node }, graph.Args("OnSetPlayerData"));
+
+            graph.events.Clear();
+            UnityEngine.Object.Destroy(lobby);
+            TNManager.onError?.Invoke("oops");
+            Assert.Empty(graph.events);
         }
     }
 
