@@ -30,7 +30,7 @@ public class NetworkingTests
     {
         using (var graph = Net())
         {
-            Networking.Bridge("Lobby", 7);
+            var lobby = Networking.Bridge("Lobby", 7);
             EngineLoop.Frame();
             var bob = Networking.Serve();
             var node = new DataNode("team", "red");
@@ -49,6 +49,11 @@ public class NetworkingTests
             Assert.Equal(new[] { "OnJoinChannel", "OnPlayerJoin", "OnPlayerLeave", "OnRenamePlayer", "OnSetServerData", "OnSetChannelData",
                 "OnSetPlayerData", "OnError", "OnLeaveChannel", "OnConnect", "OnDisconnect" }, graph.Names);
             Assert.Equal(new object[] { bob, "c", node }, graph.Args("OnSetPlayerData"));
+
+            graph.events.Clear();
+            UnityEngine.Object.Destroy(lobby);
+            TNManager.onError?.Invoke("oops");
+            Assert.Empty(graph.events);
         }
     }
 
@@ -185,6 +190,10 @@ public class NetworkingTests
             EngineLoop.Run(60);
             Assert.True(copy.transform.position == mine.transform.position && copy.transform.rotation == turned);
             Assert.True(copy.transform.localScale == new Vector3(2, 2, 2));
+
+            var waiting = Networking.Ship("Waiting copy", 51, 99, Sync.SyncType.All, Sync.PacketType.TCP);
+            EngineLoop.Run(10);
+            Assert.True(waiting.transform.rotation == Quaternion.identity && waiting.transform.localScale == Vector3.one);
         }
     }
 
@@ -202,7 +211,10 @@ public class NetworkingTests
             Assert.Equal(new[] { "UDP Send 2", "TCP Send 2" }, wire.sent);
             foreach (var s in ships) s.transform.position = new Vector3(1, 0, 0);
             EngineLoop.Run(4, 0.05f);
-            Assert.Equal(new[] { "UDP SendQuickly 2", "TCP Send 2", "UDP SendQuickly 2", "TCP Send 2" }, wire.sent.Skip(2));
+            Assert.Equal(new[] { "UDP SendQuickly 2", "TCP Send 2" }, wire.sent.Skip(2));
+            foreach (var s in ships) s.transform.position = Vector3.zero;
+            EngineLoop.Run(4, 0.05f);
+            Assert.Equal(new[] { "UDP SendQuickly 2", "TCP Send 2" }, wire.sent.Skip(4));
         }
     }
 
