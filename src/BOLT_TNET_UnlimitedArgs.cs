@@ -7,10 +7,7 @@ public class BOLT_TNET_UnlimitedArgs : MonoBehaviour
 
     public void SendNetworkMessage_Args(string NetworkFunctionNameToSend,object[] Arguments ,Target Target)
     {
-        Target Targ = Target;
-        object[] Args = Arguments;
-
         // The event's name and the arguments, as one object array, go to a fixed remote function name.
-        TNObject.Send("SendUnlimitedParamatersNetworkMessage", Targ, NetworkFunctionNameToSend, Args);
+        TNObject.Send("SendUnlimitedParamatersNetworkMessage", Target, NetworkFunctionNameToSend, Arguments);
     }
 }
