@@ -23,7 +23,7 @@ namespace TNet
         [RCC]
         public static GameObject OnCreateObjectCategorized(GameObject prefab, Vector3 pos, Quaternion rot, string FlowChartReporter)
         {
-            GameObject go = (GameObject)Instantiate(prefab);
+            GameObject go = Instantiate(prefab);
             go.transform.SetPositionAndRotation(pos, rot);
 
             Bolt.FlowMachine _nFSMTargetReference = GameObject.Find(FlowChartReporter).GetComponent<Bolt.FlowMachine>();
@@ -45,7 +45,7 @@ namespace TNet
             TNManager.Instantiate(nChannel, "OnCreateObjectCategorized", resourcepath, bPersistentObject, pos, rot, FlowChartReporter);
         }
 
-        void OnError(string msg) { Bolt.CustomEvent.Trigger(TargetReference.gameObject.gameObject, "OnError", msg); }
+        void OnError(string msg) { Bolt.CustomEvent.Trigger(TargetReference.gameObject, "OnError", msg); }
         void OnConnect(bool success, string msg) { Bolt.CustomEvent.Trigger(TargetReference.gameObject, "OnConnect", success, msg); }
         void OnDisconnect() { Bolt.CustomEvent.Trigger(TargetReference.gameObject, "OnDisconnect"); }
         void OnJoinChannel(int channelID, bool success, string message) { Bolt.CustomEvent.Trigger(TargetReference.gameObject, "OnJoinChannel", channelID, success, message); }
@@ -63,7 +63,7 @@ namespace TNet
         {
             Debug.Log("Starting Channel Listing");
 
-            int nServerListCount = (int)reader.ReadInt32();
+            int nServerListCount = reader.ReadInt32();
             Debug.Log("Channels Found on Server: " + nServerListCount);
 
             for (int i = 0;  i < nServerListCount; i++)
@@ -102,7 +102,7 @@ namespace TNet
         [RCC]
         public static GameObject OnCreateObjectAlternate(GameObject prefab, Vector3 pos, Quaternion rot, string FlowChartReporter, object oObject)
         {
-            GameObject go = (GameObject)Instantiate(prefab);
+            GameObject go = Instantiate(prefab);
             go.transform.SetPositionAndRotation(pos, rot);
 
             Bolt.FlowMachine _nFSMTargetReference = GameObject.Find(FlowChartReporter).GetComponent<Bolt.FlowMachine>();
@@ -122,7 +122,7 @@ namespace TNet
         [RCC]
         public static GameObject OnCreateObject(GameObject prefab, Vector3 pos, Quaternion rot, string FlowChartReporter)
         {
-            GameObject go = (GameObject) Instantiate(prefab);
+            GameObject go = Instantiate(prefab);
             go.transform.SetPositionAndRotation (pos, rot);
 
             Bolt.FlowMachine _nFSMTargetReference = GameObject.Find(FlowChartReporter).GetComponent<Bolt.FlowMachine>();
@@ -219,34 +219,34 @@ namespace TNet
 
         void Start()
         {
-            TNManager.onError         = (TNEvents.OnError)System.Delegate.Combine(TNManager.onError, new TNEvents.OnError(this.OnError));
-            TNManager.onConnect       = (TNEvents.OnConnect)System.Delegate.Combine(TNManager.onConnect, new TNEvents.OnConnect(this.OnConnect));
-            TNManager.onDisconnect    = (TNEvents.OnDisconnect)System.Delegate.Combine(TNManager.onDisconnect, new TNEvents.OnDisconnect(this.OnDisconnect));
-            TNManager.onJoinChannel   = (TNEvents.OnJoinChannel)System.Delegate.Combine(TNManager.onJoinChannel, new TNEvents.OnJoinChannel(this.OnJoinChannel));
-            TNManager.onLeaveChannel  = (TNEvents.OnLeaveChannel)System.Delegate.Combine(TNManager.onLeaveChannel, new TNEvents.OnLeaveChannel(this.OnLeaveChannel));
-            TNManager.onPlayerJoin    = (TNEvents.OnPlayerJoin)System.Delegate.Combine(TNManager.onPlayerJoin, new TNEvents.OnPlayerJoin(this.OnPlayerJoin));
-            TNManager.onPlayerLeave   = (TNEvents.OnPlayerLeave)System.Delegate.Combine(TNManager.onPlayerLeave, new TNEvents.OnPlayerLeave(this.OnPlayerLeave));
-            TNManager.onRenamePlayer  = (TNEvents.OnRenamePlayer)System.Delegate.Combine(TNManager.onRenamePlayer, new TNEvents.OnRenamePlayer(this.OnRenamePlayer));
-            TNManager.onSetServerData = (TNEvents.OnSetServerData)System.Delegate.Combine(TNManager.onSetServerData, new TNEvents.OnSetServerData(this.OnSetServerData));
-            TNManager.onSetChannelData = (TNEvents.OnSetChannelData)System.Delegate.Combine(TNManager.onSetChannelData, new TNEvents.OnSetChannelData(this.OnSetChannelData));
-            TNManager.onSetPlayerData = (TNEvents.OnSetPlayerData)System.Delegate.Combine(TNManager.onSetPlayerData, new TNEvents.OnSetPlayerData(this.OnSetPlayerData));
+            TNManager.onError         += OnError;
+            TNManager.onConnect       += OnConnect;
+            TNManager.onDisconnect    += OnDisconnect;
+            TNManager.onJoinChannel   += OnJoinChannel;
+            TNManager.onLeaveChannel  += OnLeaveChannel;
+            TNManager.onPlayerJoin    += OnPlayerJoin;
+            TNManager.onPlayerLeave   += OnPlayerLeave;
+            TNManager.onRenamePlayer  += OnRenamePlayer;
+            TNManager.onSetServerData += OnSetServerData;
+            TNManager.onSetChannelData += OnSetChannelData;
+            TNManager.onSetPlayerData += OnSetPlayerData;
 
             TNManager.client.packetHandlers[(byte)AppRPCs.GetChannelsList] = OnChannelList;
         }
 
         void OnDestroy()
         {
-            TNManager.onError         = (TNEvents.OnError)System.Delegate.Remove(TNManager.onError, new TNEvents.OnError(this.OnError));
-            TNManager.onConnect       = (TNEvents.OnConnect)System.Delegate.Remove(TNManager.onConnect, new TNEvents.OnConnect(this.OnConnect));
-            TNManager.onDisconnect    = (TNEvents.OnDisconnect)System.Delegate.Remove(TNManager.onDisconnect, new TNEvents.OnDisconnect(this.OnDisconnect));
-            TNManager.onJoinChannel   = (TNEvents.OnJoinChannel)System.Delegate.Remove(TNManager.onJoinChannel, new TNEvents.OnJoinChannel(this.OnJoinChannel));
-            TNManager.onLeaveChannel  = (TNEvents.OnLeaveChannel)System.Delegate.Remove(TNManager.onLeaveChannel, new TNEvents.OnLeaveChannel(this.OnLeaveChannel));
-            TNManager.onPlayerJoin    = (TNEvents.OnPlayerJoin)System.Delegate.Remove(TNManager.onPlayerJoin, new TNEvents.OnPlayerJoin(this.OnPlayerJoin));
-            TNManager.onPlayerLeave   = (TNEvents.OnPlayerLeave)System.Delegate.Remove(TNManager.onPlayerLeave, new TNEvents.OnPlayerLeave(this.OnPlayerLeave));
-            TNManager.onRenamePlayer  = (TNEvents.OnRenamePlayer)System.Delegate.Remove(TNManager.onRenamePlayer, new TNEvents.OnRenamePlayer(this.OnRenamePlayer));
-            TNManager.onSetServerData = (TNEvents.OnSetServerData)System.Delegate.Remove(TNManager.onSetServerData, new TNEvents.OnSetServerData(this.OnSetServerData));
-            TNManager.onSetChannelData = (TNEvents.OnSetChannelData)System.Delegate.Remove(TNManager.onSetChannelData, new TNEvents.OnSetChannelData(this.OnSetChannelData));
-            TNManager.onSetPlayerData = (TNEvents.OnSetPlayerData)System.Delegate.Remove(TNManager.onSetPlayerData, new TNEvents.OnSetPlayerData(this.OnSetPlayerData));
+            TNManager.onError         -= OnError;
+            TNManager.onConnect       -= OnConnect;
+            TNManager.onDisconnect    -= OnDisconnect;
+            TNManager.onJoinChannel   -= OnJoinChannel;
+            TNManager.onLeaveChannel  -= OnLeaveChannel;
+            TNManager.onPlayerJoin    -= OnPlayerJoin;
+            TNManager.onPlayerLeave   -= OnPlayerLeave;
+            TNManager.onRenamePlayer  -= OnRenamePlayer;
+            TNManager.onSetServerData -= OnSetServerData;
+            TNManager.onSetChannelData -= OnSetChannelData;
+            TNManager.onSetPlayerData -= OnSetPlayerData;
         }
     }
 }
