@@ -37,7 +37,7 @@ namespace Fendanor.BoltExtensions
                 switch (conversion)
                 {
                     case ConversionType.Any:
-                        return ((object)flow.GetValue<object>(value)).ConvertTo(type);
+                        return flow.GetValue<object>(value).ConvertTo(type);
                     case ConversionType.ToArrayOfObject:
                         return flow.GetValue<IEnumerable>(value).Cast<object>().ToArray();
                     case ConversionType.ToListOfObject:
