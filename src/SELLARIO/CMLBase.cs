@@ -10,7 +10,7 @@ namespace SELLARIO {
 	/// <summary>
 	/// An internal iterator (for enumeration) for CML objects.
 	/// </summary>
-	internal class CMLIb<T> : IEnumerator where T : CMLDataBase {
+	internal class CMLIterator<T> : IEnumerator where T : CMLDataBase {
 		
 		/// <summary>
 		/// Holds the list reference, so changes to the list during enumeration are seen by the
@@ -22,7 +22,7 @@ namespace SELLARIO {
 		/// </summary>
 		int        i = -1;
 				
-		public CMLIb(List<T> data) {
+		public CMLIterator(List<T> data) {
 			Elements = data;
 		}
 		
@@ -1671,7 +1671,7 @@ namespace SELLARIO {
 		/// Gets an IEnumerator which allows iteration over the CML.Elements object.
 		/// </summary>
 		public IEnumerator GetEnumerator() {
-			return new CMLIb<T>(Elements);
+			return new CMLIterator<T>(Elements);
 		}
 
 		/// <summary>
