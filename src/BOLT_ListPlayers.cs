@@ -7,7 +7,6 @@ public class BOLT_ListPlayers : MonoBehaviour
 
     public void GetPlayerListingInChannel(int ChannelID)
     {
-        TNManager.GetPlayers(ChannelID);
         // Kept in a public field so it can be read after the call.
         PlayerList = TNManager.GetPlayers(ChannelID);
     }
