@@ -78,8 +78,6 @@ namespace TNet
             }
             Debug.Log("Ending Channel Send Info");
             Bolt.CustomEvent.Trigger(TargetReference.gameObject, "ServerListBuilder_END");
-
-            TNManager.client.EndSend();
         }
 
         /// <summary>

@@ -45,10 +45,6 @@ namespace TNet
                 handler((Packet)packet[0], reader, source);
             return true;
         }
-
-        // Ends the outgoing packet being written and sends it. Nothing here begins one, and no server
-        // would take it, so there is nothing to send.
-        public void EndSend() { }
     }
 
     public static class TNManager
